@@ -5,6 +5,70 @@ namespace H1262MT
 
 		#region Windows フォーム デザイナで生成されたコード 
 
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary>
+		/// Creates every control that the form declares, one row per item number 01 to 80 in four
+		/// columns of twenty: the item's rate field, then its M and T boxes where the form has them.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+			SuspendLayout();
+			txtName = new NnsTextBox.NnsTextBox();
+			Label3 = new System.Windows.Forms.Label();
+			ChkSyobetu = new System.Windows.Forms.CheckBox();
+			txtSyubetu_Nm = new NnsTextBox.NnsTextBox();
+			ChkHeder = new System.Windows.Forms.CheckBox();
+			配置(txtName, "txtName", "", 12, 12, 300);
+			配置(Label3, "Label3", "F1 更新　　F12 終了", 330, 14, 300);
+			配置(ChkSyobetu, "ChkSyobetu", "種別", 12, 40, 70);
+			配置(txtSyubetu_Nm, "txtSyubetu_Nm", "", 86, 40, 226);
+			配置(ChkHeder, "ChkHeder", "ヘッダ", 330, 40, 100);
+			txtSyubetu_Nm.Enabled = false;
+			for (int n = 1; n <= 80; n++)
+			{
+				int x = 12 + (n - 1) / 20 * 196, y = 72 + (n - 1) % 20 * 24;
+				明細配置<NnsTextBox.NnsTextBox>("TxtC", n, "", x, y, 56);
+				明細配置<System.Windows.Forms.CheckBox>("ChkM", n, "M" + n.ToString("00"), x + 60, y, 62);
+				明細配置<System.Windows.Forms.CheckBox>("ChkT", n, "T" + n.ToString("00"), x + 124, y, 62);
+			}
+			ClientSize = new System.Drawing.Size(800, 560);
+			KeyPreview = true;
+			Name = "FrmH1262MT_変更";
+			Text = "変更";
+			ResumeLayout(false);
+			PerformLayout();
+		}
+
+		private void 配置(System.Windows.Forms.Control c, string name, string text, int x, int y, int width)
+		{
+			c.Name = name;
+			c.Text = text;
+			c.SetBounds(x, y, width, 20);
+			Controls.Add(c);
+		}
+
+		/// <summary>
+		/// Creates the control of one item into the field or property that its name gives, when the
+		/// form declares one.
+		/// </summary>
+		private void 明細配置<T>(string prefix, int n, string text, int x, int y, int width) where T : System.Windows.Forms.Control, new()
+		{
+			const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+			string name = 項目名(prefix, n);
+			System.Reflection.FieldInfo field = typeof(FrmH1262MT_変更).GetField(name, flags);
+			System.Reflection.PropertyInfo property = typeof(FrmH1262MT_変更).GetProperty(name, flags);
+			if (field == null && property == null)
+			{
+				return;
+			}
+			T c = new T();
+			field?.SetValue(this, c);
+			property?.SetValue(this, c);
+			配置(c, name, text, x, y, width);
+		}
+
 		/// <summary>
 		/// This part of the form declares only check boxes, in pairs named ChkM and ChkT followed
 		/// by a two-digit item number. The digits are the only thing that links the two boxes of a

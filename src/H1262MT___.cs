@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 
 using GrapeCity.ActiveReports.Document.Section;
@@ -14,13 +17,6 @@ namespace H1262MT
             CLASS　　：　FrmH1262MT_変更
             概要　　　：　変更
         */
-
-        public FrmH1262MT_変更()
-        {
-            // InitializeComponent must run first so the designer-created controls, ChkSyobetu
-            // included, exist and receive their handlers through the property setter.
-            InitializeComponent();
-        }
 
         /// <summary>
         /// The M and T checkboxes come in pairs per row, from 78 down to 62, giving 17 rows and 34
@@ -176,5 +172,121 @@ namespace H1262MT
         internal NnsTextBox.NnsTextBox TxtC75;
         internal NnsTextBox.NnsTextBox TxtC74;
         internal NnsTextBox.NnsTextBox TxtC73;
+
+        /// <summary>
+        /// The screen definition: what the form shows, read from and written to mstr画面定義_File.
+        /// </summary>
+        public class XmlData
+        {
+            public string 名称;
+            public string 種別名;
+            public bool 種別;
+            public bool ヘッダ;
+            public List<項目> 明細 = new List<項目>();
+
+            public class 項目
+            {
+                public int 番号;
+                public string 率;
+                public bool M;
+                public bool T;
+            }
+        }
+
+        private XmlData mXml画面定義;
+        private string mstr画面定義_File;
+        private System.Text.Encoding Shift_JIS;
+        private System.Xml.Serialization.XmlSerializer serializer;
+        private bool[] Fkey;
+
+        /// <summary>
+        /// Item 28's M box is the field CheckBox28; every other control of an item is its prefix
+        /// and the item number in two digits.
+        /// </summary>
+        private static string 項目名(string prefix, int n)
+        {
+            return prefix == "ChkM" && n == 28 ? "CheckBox28" : prefix + n.ToString("00");
+        }
+
+        private string 画面定義Path()
+        {
+            return AppDomain.CurrentDomain.BaseDirectory + mstr画面定義_File;
+        }
+
+        private void FrmMT1261_変更_Load(object sender, EventArgs e)
+        {
+            using (StreamReader reader = new StreamReader(画面定義Path(), Shift_JIS))
+            {
+                mXml画面定義 = (XmlData)serializer.Deserialize(reader);
+            }
+            txtName.Text = mXml画面定義.名称;
+            txtSyubetu_Nm.Text = mXml画面定義.種別名;
+            ChkSyobetu.Checked = mXml画面定義.種別;
+            ChkHeder.Checked = mXml画面定義.ヘッダ;
+            foreach (XmlData.項目 item in mXml画面定義.明細)
+            {
+                if (Controls[項目名("TxtC", item.番号)] is Control txt) txt.Text = item.率;
+                if (Controls[項目名("ChkM", item.番号)] is CheckBox m) m.Checked = item.M;
+                if (Controls[項目名("ChkT", item.番号)] is CheckBox t) t.Checked = item.T;
+            }
+        }
+
+        private void FrmMT1261_変更_Shown(object sender, EventArgs e)
+        {
+            txtName.Focus();
+        }
+
+        private void FrmMT1261_変更_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode < Keys.F1 || e.KeyCode > Keys.F24 || Fkey[e.KeyCode - Keys.F1 + 1])
+            {
+                return;
+            }
+            Fkey[e.KeyCode - Keys.F1 + 1] = true;
+            if (e.KeyCode == Keys.F1)
+            {
+                更新();
+            }
+            else if (e.KeyCode == Keys.F12)
+            {
+                Close();
+            }
+        }
+
+        private void FrmMT1261_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F24)
+            {
+                Fkey[e.KeyCode - Keys.F1 + 1] = false;
+            }
+        }
+
+        private void ChkSyobetu_CheckedChanged(object sender, EventArgs e)
+        {
+            txtSyubetu_Nm.Enabled = ChkSyobetu.Checked;
+        }
+
+        private void 更新()
+        {
+            mXml画面定義.名称 = txtName.Text;
+            mXml画面定義.種別名 = txtSyubetu_Nm.Text;
+            mXml画面定義.種別 = ChkSyobetu.Checked;
+            mXml画面定義.ヘッダ = ChkHeder.Checked;
+            mXml画面定義.明細 = new List<XmlData.項目>();
+            for (int n = 1; n <= 80; n++)
+            {
+                Control txt = Controls[項目名("TxtC", n)];
+                CheckBox m = Controls[項目名("ChkM", n)] as CheckBox;
+                CheckBox t = Controls[項目名("ChkT", n)] as CheckBox;
+                if (txt != null || m != null)
+                {
+                    mXml画面定義.明細.Add(new XmlData.項目 { 番号 = n, 率 = txt?.Text, M = m != null && m.Checked, T = t != null && t.Checked });
+                }
+            }
+            using (StreamWriter writer = new StreamWriter(画面定義Path(), false, Shift_JIS))
+            {
+                serializer.Serialize(writer, mXml画面定義);
+            }
+        }
     }
 }
