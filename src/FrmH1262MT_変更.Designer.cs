@@ -12,10 +12,10 @@ namespace H1262MT
 
 		public FrmH1262MT_変更()
 		{
-			Load += new EventHandler(FrmMT1261_変更_Load);
-			Shown += new EventHandler(FrmMT1261_変更_Shown);
-			this.KeyDown += new KeyEventHandler(FrmMT1261_変更_KeyDown);
-			this.KeyUp += new KeyEventHandler(FrmMT1261_KeyUp);
+			Load += new EventHandler(FrmH1262MT_変更_Load);
+			Shown += new EventHandler(FrmH1262MT_変更_Shown);
+			this.KeyDown += new KeyEventHandler(FrmH1262MT_変更_KeyDown);
+			this.KeyUp += new KeyEventHandler(FrmH1262MT_変更_KeyUp);
 
 			mXml画面定義 = default(FrmH1262MT_変更.XmlData);
 			mstr画面定義_File = "\\INI\\MT1261_仕入CSV取込.xml";

@@ -213,7 +213,7 @@ namespace H1262MT
             return AppDomain.CurrentDomain.BaseDirectory + mstr画面定義_File;
         }
 
-        private void FrmMT1261_変更_Load(object sender, EventArgs e)
+        private void FrmH1262MT_変更_Load(object sender, EventArgs e)
         {
             using (StreamReader reader = new StreamReader(画面定義Path(), Shift_JIS))
             {
@@ -231,12 +231,12 @@ namespace H1262MT
             }
         }
 
-        private void FrmMT1261_変更_Shown(object sender, EventArgs e)
+        private void FrmH1262MT_変更_Shown(object sender, EventArgs e)
         {
             txtName.Focus();
         }
 
-        private void FrmMT1261_変更_KeyDown(object sender, KeyEventArgs e)
+        private void FrmH1262MT_変更_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode < Keys.F1 || e.KeyCode > Keys.F24 || Fkey[e.KeyCode - Keys.F1 + 1])
             {
@@ -253,7 +253,7 @@ namespace H1262MT
             }
         }
 
-        private void FrmMT1261_KeyUp(object sender, KeyEventArgs e)
+        private void FrmH1262MT_変更_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F24)
             {
